@@ -1,0 +1,4 @@
+namespace QuasaLia.WADAL.Common {
+    public class Location {
+    }
+}
